@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// This class has no members, but it is still a component type, so the stubs below preserve its
+/// operators.
+/// </summary>
+public class Wobble : MonoBehaviour
+{
+}
