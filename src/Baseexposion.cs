@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-public class Baseexposion : MonoBehaviour
+public partial class Baseexposion : MonoBehaviour
 {
     public GameObject tube1;
     public GameObject tube2;

@@ -4,7 +4,7 @@ using UnityEngine;
 /// OnMouseDown and OnMouseDrag only fire for objects with a collider.
 /// </summary>
 [RequireComponent(typeof(Collider))]
-public class DragAndDrop : MonoBehaviour
+public partial class DragAndDrop : MonoBehaviour
 {
     void Start()
     {

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public class EntractBooks : MonoBehaviour
+public partial class EntractBooks : MonoBehaviour
 {
     public bool PlayerIsIn = false;
     public buttonmanagescript  buttonmanagescript;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class FirstPersonLook : MonoBehaviour
+public partial class FirstPersonLook : MonoBehaviour
 {
     public float sensitivity = 2;
     public float smoothing = 1.5f;
@@ -26,6 +26,8 @@ public class FirstPersonLook : MonoBehaviour
     {
         // Get smooth velocity.
         Vector2 mouseDelta = new Vector2(Input.GetAxisRaw("Mouse X"), Input.GetAxisRaw("Mouse Y"));
+        // Touch drag on the touch field turns the view the same way as the mouse.
+        mouseDelta += TouchField.TouchDist;
         Vector2 rawFrameVelocity = Vector2.Scale(mouseDelta, Vector2.one * sensitivity);
         // At 1.5 each frame moves two thirds of the way to the new delta; smoothing of 1 or less
         // means no smoothing, because Lerp clamps t.

@@ -4,7 +4,7 @@ using UnityEngine;
 /// Keeps references to the player's movement, audio and controller components, which are filled in
 /// by code not shown here.
 /// </summary>
-public class GroundCheck : MonoBehaviour
+public partial class GroundCheck : MonoBehaviour
 {
     private FirstPersonMovement playerMovement;
     private FirstPersonAudio playerAudio;

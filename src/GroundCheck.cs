@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [ExecuteInEditMode]
-public class GroundCheck : MonoBehaviour
+public partial class GroundCheck : MonoBehaviour
 {
     /// <summary>
     /// Lifts the ray start slightly above the transform so a surface the transform rests exactly on

@@ -5,7 +5,7 @@ using JetBrains.Annotations;
 /// Holds the controller, movement and audio references used for jumping; they are private, so they
 /// are not set from the Inspector.
 /// </summary>
-public class Jump : MonoBehaviour
+public partial class Jump : MonoBehaviour
 {
     private CharacterController controller;
     private FirstPersonMovement playerMovement;

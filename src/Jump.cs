@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public class Jump : MonoBehaviour
+public partial class Jump : MonoBehaviour
 {
     public float jumpStrength = 2;
     public event Action Jumped;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [ExecuteInEditMode()]
-public class Zoom : MonoBehaviour
+public partial class Zoom : MonoBehaviour
 {
     public float defaultFOV = 60;
     public float maxZoomFOV = 15;

@@ -4,7 +4,7 @@ using UnityEngine;
 /// Serialized private fields are set in the Inspector, while cs is private and filled in by code
 /// not shown here.
 /// </summary>
-public class Baseexposion : MonoBehaviour
+public partial class Baseexposion : MonoBehaviour
 {
     [SerializeField] private GameObject mushroomSingle;
     [SerializeField] private GameObject prefab;

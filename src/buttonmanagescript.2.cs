@@ -5,7 +5,7 @@ using TMPro;
 /// The eleven buttons are separate Inspector slots, so each one has to be wired up by hand in the
 /// scene.
 /// </summary>
-public class buttonmanagescript: MonoBehaviour
+public partial class buttonmanagescript: MonoBehaviour
 {
     public Button myButton;
     public Button myButton2;   

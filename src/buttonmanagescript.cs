@@ -5,7 +5,7 @@ using UnityEngine.SceneManagement;
 /// UI buttons call these methods. isIndroid switches between desktop behaviour (locked cursor, E
 /// key, Escape) and touch behaviour.
 /// </summary>
-public class buttonmanagescript : MonoBehaviour
+public partial class buttonmanagescript : MonoBehaviour
 {
     public GameObject panel;
     public bool isIndroid;

@@ -4,6 +4,6 @@ using UnityEngine;
 /// This class has no members, but it is still a component type, so the stubs below preserve its
 /// operators.
 /// </summary>
-public class EntractBooks : MonoBehaviour
+public partial class EntractBooks : MonoBehaviour
 {
 }

@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// stripping drop the references its body holds.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each engine type gets three stubs: Implicit for the truth test, Equality and Inequality.

@@ -6,11 +6,10 @@ namespace Unity.VisualScripting.Generated.Aot
 	using UnityEngine.Scripting;
 
 	/// <summary>
-	/// Preserve keeps this class from being stripped by managed code stripping, even though nothing
-	/// calls it directly.
+	/// The class-level Preserve in AotStubs.2.cs keeps this class from being stripped by managed
+	/// code stripping, even though nothing calls it directly.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Every stub follows the same pattern: the operator is used once directly and once through
