@@ -97,14 +97,12 @@ namespace UnityEngine
         internal static long now;
 
         public static float time => now / 1e6f;
-        public static float deltaTime { get; private set; }
         public static float fixedDeltaTime => 0.02f;
 
         internal static long Microseconds(float seconds) => (long)Math.Round(seconds * 1e6);
 
         internal static void Advance(float delta)
         {
-            deltaTime = delta;
             now += Microseconds(delta);
         }
     }

@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -11,7 +12,7 @@ public class MenuTests : SceneTest
     const string Lab = "https://learning-portal.example/interactive/1/chem_lab/index.html";
 
     buttonmanagescript menu;
-    GameObject panel;
+    GameObject panel, player;
 
     void BuildMenu(bool touch)
     {
@@ -89,14 +90,14 @@ public class MenuTests : SceneTest
         BuildMenu(touch);
         EntractBooks books = Box("Books", new Vector3(5, 1, 0), new Vector3(2, 2, 2), true).AddComponent<EntractBooks>();
         books.buttonmanagescript = menu;
-        Box("Player", new Vector3(0, 1, 0), new Vector3(1, 2, 1)).tag = "Player";
+        player = Box("Player", new Vector3(0, 1, 0), new Vector3(1, 2, 1));
+        player.tag = "Player";
         Box("Chair", new Vector3(5, 1, 0), new Vector3(1, 1, 1));
         return books;
     }
 
-    static void MovePlayer(float x)
+    void MovePlayer(float x)
     {
-        GameObject player = Engine.Objects[Engine.Objects.Count - 2];
         player.transform.position = new Vector3(x, 1, 0);
         Engine.Frame();
     }
@@ -146,7 +147,6 @@ public class MenuTests : SceneTest
         Engine.Frame();
         // A button press is handled in the same frame as the key.
         menu.GoToVirtualLab();
-        Assert.Equal(opened, Application.openedURLs.FindAll(url => url == Lab).Count);
-        Assert.Equal(opened, Application.openedURLs.Count);
+        Assert.Equal(Enumerable.Repeat(Lab, opened), Application.openedURLs);
     }
 }
