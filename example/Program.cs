@@ -44,7 +44,8 @@ static class Program
         player.AddComponent<Rigidbody>();
         player.AddComponent<FirstPersonMovement>();
         player.AddComponent<FirstPersonAudio>();
-        Make("GroundCheck", Vector3.zero, Vector3.one, player.transform).AddComponent<GroundCheck>();
+        GroundCheck groundCheck = Make("GroundCheck", Vector3.zero, Vector3.one, player.transform).AddComponent<GroundCheck>();
+        groundCheck.Grounded += () => Console.WriteLine("Grounded");
         player.AddComponent<Jump>().Jumped += () => Console.WriteLine("Jumped");
 
         GameObject cameraObject = Make("Camera", new Vector3(0, 1.6f, 0), Vector3.one, player.transform);

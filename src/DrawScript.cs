@@ -35,8 +35,8 @@ public class DrawScript : MonoBehaviour
     }
 
     /// <summary>
-    /// Hand travel is measured against prevPos, which is never updated here, so it is the distance
-    /// from a fixed point.
+    /// Hand travel is measured against prevPos, the hand's position in the frame before, so the size
+    /// follows how fast the hand moves.
     /// </summary>
     private void DynamicBrush()
     {
@@ -54,12 +54,14 @@ public class DrawScript : MonoBehaviour
                 ) * defaultBrushSize,
                 .5f
         );
+        prevPos = handPoint.position;
     }
 
     private void CreateBrush()
     {
         // The prefab's own rotation is used so that every brush stroke is oriented the same way.
         currentBrush = Instantiate(brushPrefab, handPoint.position, brushPrefab.transform.rotation);
+        prevPos = handPoint.position;
         // Reading .material makes a per-instance material copy, so each brush keeps its own color.
         currentBrush.GetComponent<MeshRenderer>().material.color = color;
     }

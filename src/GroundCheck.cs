@@ -49,11 +49,6 @@ public partial class GroundCheck : MonoBehaviour
         isGrounded = wasGrounded;
     }
 
-    private void Update()
-    {
-        isGrounded = true;
-    }
-
     private void OnDrawGizmosSelected()
     {
         // White when grounded, red otherwise.

@@ -28,6 +28,6 @@ public partial class Zoom : MonoBehaviour
         currentZoom += Input.mouseScrollDelta.y *sensitivity * .05f;
         currentZoom = Mathf.Clamp01(currentZoom);
 
-        camera.fieldOfView = Mathf.Lerp(defaultFOV, maxZoomFOV, currentZoom);
+        if (camera) camera.fieldOfView = Mathf.Lerp(defaultFOV, maxZoomFOV, currentZoom);
     }
 }

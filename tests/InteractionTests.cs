@@ -56,14 +56,18 @@ public class InteractionTests : SceneTest
         Engine.Frame();
         GameObject brush = Assert.Single(Engine.Objects, o => o.name == "Brush(Clone)");
         Assert.Equal(hand.transform.position, brush.transform.position);
-        // The hand is more than 1 from prevPos, so the target is 3 x 0.5; each frame goes halfway.
+        // A still hand aims at 1 x 0.5, and each frame goes halfway there.
         Engine.Frame();
-        Assert.Equal(1.25f, brush.transform.localScale.x, 0.0001f);
+        Assert.Equal(0.75f, brush.transform.localScale.x, 0.0001f);
+        // A hand that travels 0.5 in a frame aims halfway between 1 and 3, at 2 x 0.5.
+        hand.transform.position += new Vector3(0.5f, 0, 0);
+        Engine.Frame();
+        Assert.Equal(0.875f, brush.transform.localScale.x, 0.0001f);
         Input.SetButton("Fire1", false);
         Engine.Frame();
-        Assert.Equal(1.375f, brush.transform.localScale.x, 0.0001f);
+        Assert.Equal(0.6875f, brush.transform.localScale.x, 0.0001f);
         Engine.Frame();
-        Assert.Equal(1.375f, brush.transform.localScale.x, 0.0001f);
+        Assert.Equal(0.6875f, brush.transform.localScale.x, 0.0001f);
 
         // Each brush keeps its own colour, and the prefab's material is left as it was.
         draw.color = new Color(0, 0, 1);

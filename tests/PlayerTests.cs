@@ -91,6 +91,8 @@ public class PlayerTests : SceneTest
     {
         Box("Ground", new Vector3(0, -0.5f, 0), new Vector3(10, 1, 10));
         GroundCheck check = Make("GroundCheck", Vector3.zero).AddComponent<GroundCheck>();
+        int landings = 0;
+        check.Grounded += () => landings++;
         Engine.Frame();
         Assert.True(check.isGrounded);
         // The cast reaches twice the threshold (0.30) below the lifted origin.
@@ -106,6 +108,13 @@ public class PlayerTests : SceneTest
         Assert.Equal(0.351f, line.start.y, 0.0001f);
         Assert.Equal(0.2f, line.end.y, 0.0001f);
         Assert.Equal(Color.red, line.color);
+        Assert.Equal(0, landings);
+
+        // Landing again raises Grounded once.
+        check.transform.position = new Vector3(0, 0.25f, 0);
+        Frames(2);
+        Assert.True(check.isGrounded);
+        Assert.Equal(1, landings);
     }
 
     Jump BuildJumper(Vector3 position, bool withGroundCheck)
