@@ -6,8 +6,8 @@ namespace Unity.VisualScripting.Generated.Aot
 	using UnityEngine.Scripting;
 
 	/// <summary>
-	/// The class-level Preserve in AotStubs.2.cs keeps this class from being stripped by managed
-	/// code stripping, even though nothing calls it directly.
+	/// The class-level Preserve in AotStubs.Rendering.cs keeps this class from being stripped by
+	/// managed code stripping, even though nothing calls it directly.
 	/// </summary>
 	public partial class AotStubs
 	{
