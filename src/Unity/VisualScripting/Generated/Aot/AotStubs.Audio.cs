@@ -33,12 +33,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			// the ahead-of-time compiler build that instantiation, which a graph cannot create at
 			// runtime on such platforms. The type arguments follow the operator's signature: one
 			// Object parameter, then the bool return.
-			var invokerplzRemoveThisDummyGenericParam11 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// The two calls use different argument shapes, so each Invoke entry point they bind to
 			// is compiled for this closed type. Both pass null as the target because the operator
 			// is static.
-			invokerplzRemoveThisDummyGenericParam11.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam11.Invoke(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Animations_LookAtConstraint_op_Equality()
@@ -53,9 +53,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool result = x == y;
 			// There are three type arguments: the two Object operands, then the bool result. A
 			// different order or count would build a type that does not match the operator.
-			var invokerplzRemoveThisDummyGenericParam13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam13.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam13.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Animations_LookAtConstraint_op_Inequality()
@@ -68,9 +68,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This closed type is the same as the equality invoker's. The calls are repeated here
 			// so this preserved method still anchors the instantiation if the equality stub is
 			// removed.
-			var invokerplzRemoveThisDummyGenericParam17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam17.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam17.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The ParentConstraint trio repeats the LookAtConstraint pattern. The operand type stays
@@ -81,9 +81,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam28 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam28.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam28.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Animations_ParentConstraint_op_Equality()
@@ -91,9 +91,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam30.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam30.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Animations_ParentConstraint_op_Inequality()
@@ -101,9 +101,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam34.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam34.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AssetBundle does not derive from a component type, but it is still a UnityEngine.Object.
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam45 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam45.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam45.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AssetBundle_op_Equality()
@@ -124,9 +124,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam47.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam47.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AssetBundle_op_Inequality()
@@ -134,9 +134,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam51.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam51.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// AssetBundleManifest follows the same pattern. Keeping one trio per exposed type lets
@@ -147,9 +147,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam62 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam62.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam62.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AssetBundleManifest_op_Equality()
@@ -157,9 +157,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam64 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam64.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam64.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AssetBundleManifest_op_Inequality()
@@ -167,9 +167,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam68 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam68.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam68.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The audio component stubs from here on follow the same pattern. Adding another
@@ -181,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam79 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam79.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam79.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioSource_op_Equality()
@@ -191,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam81 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam81.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam81.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioSource_op_Inequality()
@@ -201,18 +201,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam85 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam85.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam85.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioLowPassFilter_op_Implicit()
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam96 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam96.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam96.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioLowPassFilter_op_Equality()
@@ -220,9 +220,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam98 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam98.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam98.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioLowPassFilter_op_Inequality()
@@ -230,18 +230,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam102 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam102.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam102.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioHighPassFilter_op_Implicit()
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam113 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam113.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam113.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioHighPassFilter_op_Equality()
@@ -249,9 +249,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam115 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam115.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam115.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioHighPassFilter_op_Inequality()
@@ -259,18 +259,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam119 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam119.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam119.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioReverbFilter_op_Implicit()
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam130 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam130.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam130.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioReverbFilter_op_Equality()
@@ -278,9 +278,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam132 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam132.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam132.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioReverbFilter_op_Inequality()
@@ -288,18 +288,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam136 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam136.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam136.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioClip_op_Implicit()
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam147 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam147.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam147.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioClip_op_Equality()
@@ -307,9 +307,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam149 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam149.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam149.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioClip_op_Inequality()
@@ -317,18 +317,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam153 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam153.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam153.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioBehaviour_op_Implicit()
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam164 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam164.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam164.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioBehaviour_op_Equality()
@@ -336,9 +336,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam166 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam166.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam166.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioBehaviour_op_Inequality()
@@ -346,18 +346,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam170 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam170.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam170.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioListener_op_Implicit()
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam181 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam181.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam181.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioListener_op_Equality()
@@ -365,9 +365,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam183 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam183.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam183.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioListener_op_Inequality()
@@ -375,18 +375,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam187 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam187.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam187.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioReverbZone_op_Implicit()
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam198 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam198.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam198.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioReverbZone_op_Equality()
@@ -394,9 +394,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam200 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam200.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam200.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioReverbZone_op_Inequality()
@@ -404,18 +404,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam204 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam204.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam204.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioDistortionFilter_op_Implicit()
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam215 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam215.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam215.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioDistortionFilter_op_Equality()
@@ -423,9 +423,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam217 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam217.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam217.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioDistortionFilter_op_Inequality()
@@ -433,18 +433,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam221 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam221.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam221.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioEchoFilter_op_Implicit()
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam232 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam232.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam232.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioEchoFilter_op_Equality()
@@ -452,9 +452,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam234 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam234.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam234.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioEchoFilter_op_Inequality()
@@ -462,18 +462,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam238 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam238.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam238.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioChorusFilter_op_Implicit()
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam249 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam249.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam249.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioChorusFilter_op_Equality()
@@ -481,9 +481,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam251 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam251.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam251.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_AudioChorusFilter_op_Inequality()
@@ -491,9 +491,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam255 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam255.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam255.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// WebCamTexture is a texture, not a component, yet it inherits the same operators from
@@ -504,9 +504,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam266 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam266.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam266.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_WebCamTexture_op_Equality()
@@ -514,9 +514,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam268 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam268.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam268.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_WebCamTexture_op_Inequality()
@@ -524,9 +524,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam272 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam272.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam272.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The UnityEngine.Audio mixer types follow the same pattern. The namespace appears only in
@@ -537,9 +537,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam283 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam283.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam283.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Audio_AudioMixer_op_Equality()
@@ -547,9 +547,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam285 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam285.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam285.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Audio_AudioMixer_op_Inequality()
@@ -557,18 +557,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam289 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam289.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam289.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Audio_AudioMixerGroup_op_Implicit()
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam300 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam300.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam300.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Audio_AudioMixerGroup_op_Equality()
@@ -576,9 +576,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam302 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam302.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam302.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Audio_AudioMixerGroup_op_Inequality()
@@ -586,9 +586,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam306 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam306.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam306.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the last trio in the class. Each stub touches the same conversion, equality and
@@ -600,9 +600,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object value = default;
 			bool result = (bool)value;
-			var invokerplzRemoveThisDummyGenericParam317 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam317.Invoke(null, value);
-			invokerplzRemoveThisDummyGenericParam317.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, value);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Audio_AudioMixerSnapshot_op_Equality()
@@ -610,9 +610,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x == y;
-			var invokerplzRemoveThisDummyGenericParam319 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam319.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam319.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Audio_AudioMixerSnapshot_op_Inequality()
@@ -620,9 +620,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = default;
 			UnityEngine.Object y = default;
 			bool result = x != y;
-			var invokerplzRemoveThisDummyGenericParam323 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invokerplzRemoveThisDummyGenericParam323.Invoke(null, x, y);
-			invokerplzRemoveThisDummyGenericParam323.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 	}
 #pragma warning restore 109

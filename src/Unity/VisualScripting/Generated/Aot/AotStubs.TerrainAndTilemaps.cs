@@ -18,7 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The explicit cast binds to UnityEngine.Object's implicit bool conversion,
             // op_Implicit, and this reference is what keeps the operator. For a null operand,
             // Unity's conversion yields false.
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             // Constructing the invoker with exactly these type arguments makes the build emit
             // StaticFunctionInvoker<UnityEngine.Object, Boolean>. The MethodInfo passed is null,
             // and nothing in this method depends on which method it would wrap.
@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // both operands null, as here, the result is true.
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             // There are three type arguments: two operands and the Boolean result. This is a
             // different instantiation from the truth-test stub, so it needs its own construction.
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
@@ -67,7 +67,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rightOperand = null;
             // Keep both operands typed as UnityEngine.Object so != binds to Unity's op_Inequality
             // and not to reference comparison.
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             // The generic arguments are the same as in the equality stub. What this method adds is
             // the != reference on the line above.
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
@@ -85,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The local names repeat those in the PhysicsMaterial2D stub. They are method locals,
             // so the repetition across methods does not clash.
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -100,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -114,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Terrain_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -142,7 +142,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tree_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -185,7 +185,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -213,7 +213,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainData_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -255,7 +255,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainLayer_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -284,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -298,7 +298,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainCollider_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -313,7 +313,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -327,7 +327,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -341,7 +341,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TextMesh_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -355,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -369,7 +369,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -383,7 +383,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Font_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -397,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -411,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_GridBrushBase_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -440,7 +440,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -468,7 +468,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tile_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -482,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -496,7 +496,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -509,7 +509,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TileBase_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -523,7 +523,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -537,7 +537,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tilemap_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -565,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -607,7 +607,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -621,7 +621,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -634,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -648,7 +648,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -662,7 +662,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -676,7 +676,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CanvasGroup_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -690,7 +690,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -704,7 +704,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -718,7 +718,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CanvasRenderer_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -732,7 +732,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -746,7 +746,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -759,7 +759,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Canvas_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -774,7 +774,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -789,7 +789,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));
@@ -803,7 +803,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelSettings_op_Implicit()
         {
             UnityEngine.Object operand = null;
-            System.Boolean invoker1741266969 = (System.Boolean)operand;
+            System.Boolean result = (System.Boolean)operand;
             var invoker3620075968 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker3620075968.Invoke(default(UnityEngine.Object), operand);
             invoker3620075968.Invoke(default(UnityEngine.Object));
@@ -817,7 +817,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker309181356 = leftOperand == rightOperand;
+            System.Boolean result = leftOperand == rightOperand;
             var invoker2820442290 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker2820442290.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker2820442290.Invoke(default(UnityEngine.Object));
@@ -831,7 +831,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object leftOperand = null;
             UnityEngine.Object rightOperand = null;
-            System.Boolean invoker119839520 = leftOperand != rightOperand;
+            System.Boolean result = leftOperand != rightOperand;
             var invoker1333672580 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker1333672580.Invoke(default(UnityEngine.Object), leftOperand, rightOperand);
             invoker1333672580.Invoke(default(UnityEngine.Object));

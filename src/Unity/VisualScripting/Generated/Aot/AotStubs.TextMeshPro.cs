@@ -22,18 +22,18 @@ namespace Unity.VisualScripting.Generated.Aot
             // The result is discarded. The comparison is here only so the build references the
             // operator method. Both operands are default, so both are null, and no value here is
             // meant to matter.
-            var testVar2 = arg0 == arg1;
+            var result = arg0 == arg1;
             // The constructor argument is null because only the closed generic type
             // StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> has to appear in
             // compiled code. An ahead-of-time build cannot create that instantiation at run time
             // when a script node asks for it.
-            var delegate4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // This call goes to the Invoke overload that takes a target plus both typed arguments.
             // The target is default because the operator is static and has no instance.
-            delegate4.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
             // A second call with only the target reaches a different Invoke overload. Both
             // overloads then exist in the build for this generic instantiation.
-            delegate4.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -48,10 +48,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // Unity's != on UnityEngine.Object treats a destroyed object as equal to null, like
             // its ==. Scripts comparing a destroyed reference get that result, not a plain
             // reference comparison.
-            var testVar6 = arg0 != arg1;
-            var delegate8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate8.Invoke(default(object), arg0, arg1);
-            delegate8.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -65,13 +65,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The cast calls UnityEngine.Object's implicit bool conversion. That is what a truth
             // test on one of these objects resolves to in a script. It gives false for null and
             // for a destroyed object.
-            var testVar12 = (bool)arg0;
+            var result = (bool)arg0;
             // The one-argument form needs its own instantiation,
             // StaticFunctionInvoker<UnityEngine.Object, bool>. The two-argument instantiation used
             // by the comparison stubs does not cover it.
-            var delegate14 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate14.Invoke(default(object), arg0);
-            delegate14.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -84,10 +84,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar19 = arg0 == arg1;
-            var delegate21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate21.Invoke(default(object), arg0, arg1);
-            delegate21.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -95,10 +95,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar23 = arg0 != arg1;
-            var delegate25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate25.Invoke(default(object), arg0, arg1);
-            delegate25.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -109,10 +109,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar27 = (bool)arg0;
-            var delegate29 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate29.Invoke(default(object), arg0);
-            delegate29.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -120,10 +120,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar34 = arg0 == arg1;
-            var delegate36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate36.Invoke(default(object), arg0, arg1);
-            delegate36.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -131,10 +131,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar38 = arg0 != arg1;
-            var delegate40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate40.Invoke(default(object), arg0, arg1);
-            delegate40.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -145,10 +145,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar42 = (bool)arg0;
-            var delegate44 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate44.Invoke(default(object), arg0);
-            delegate44.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -156,10 +156,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar49 = arg0 == arg1;
-            var delegate51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate51.Invoke(default(object), arg0, arg1);
-            delegate51.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -167,10 +167,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar53 = arg0 != arg1;
-            var delegate55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate55.Invoke(default(object), arg0, arg1);
-            delegate55.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -181,10 +181,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar57 = (bool)arg0;
-            var delegate59 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate59.Invoke(default(object), arg0);
-            delegate59.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -192,10 +192,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar64 = arg0 == arg1;
-            var delegate66 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate66.Invoke(default(object), arg0, arg1);
-            delegate66.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -203,10 +203,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar68 = arg0 != arg1;
-            var delegate70 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate70.Invoke(default(object), arg0, arg1);
-            delegate70.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -216,10 +216,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputField_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar72 = (bool)arg0;
-            var delegate74 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate74.Invoke(default(object), arg0);
-            delegate74.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -227,10 +227,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar79 = arg0 == arg1;
-            var delegate81 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate81.Invoke(default(object), arg0, arg1);
-            delegate81.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -238,10 +238,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar83 = arg0 != arg1;
-            var delegate85 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate85.Invoke(default(object), arg0, arg1);
-            delegate85.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -252,10 +252,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar87 = (bool)arg0;
-            var delegate89 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate89.Invoke(default(object), arg0);
-            delegate89.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -263,10 +263,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar94 = arg0 == arg1;
-            var delegate96 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate96.Invoke(default(object), arg0, arg1);
-            delegate96.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -274,10 +274,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar98 = arg0 != arg1;
-            var delegate100 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate100.Invoke(default(object), arg0, arg1);
-            delegate100.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -288,10 +288,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar102 = (bool)arg0;
-            var delegate104 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate104.Invoke(default(object), arg0);
-            delegate104.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -299,10 +299,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar109 = arg0 == arg1;
-            var delegate111 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate111.Invoke(default(object), arg0, arg1);
-            delegate111.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -310,10 +310,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar113 = arg0 != arg1;
-            var delegate115 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate115.Invoke(default(object), arg0, arg1);
-            delegate115.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -323,10 +323,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar117 = (bool)arg0;
-            var delegate119 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate119.Invoke(default(object), arg0);
-            delegate119.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -334,10 +334,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar124 = arg0 == arg1;
-            var delegate126 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate126.Invoke(default(object), arg0, arg1);
-            delegate126.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -345,10 +345,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar128 = arg0 != arg1;
-            var delegate130 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate130.Invoke(default(object), arg0, arg1);
-            delegate130.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -358,10 +358,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar132 = (bool)arg0;
-            var delegate134 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate134.Invoke(default(object), arg0);
-            delegate134.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -369,10 +369,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar139 = arg0 == arg1;
-            var delegate141 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate141.Invoke(default(object), arg0, arg1);
-            delegate141.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -380,10 +380,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar143 = arg0 != arg1;
-            var delegate145 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate145.Invoke(default(object), arg0, arg1);
-            delegate145.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -394,10 +394,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Settings_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar147 = (bool)arg0;
-            var delegate149 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate149.Invoke(default(object), arg0);
-            delegate149.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -405,10 +405,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar154 = arg0 == arg1;
-            var delegate156 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate156.Invoke(default(object), arg0, arg1);
-            delegate156.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -416,10 +416,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar158 = arg0 != arg1;
-            var delegate160 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate160.Invoke(default(object), arg0, arg1);
-            delegate160.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -429,10 +429,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAnimator_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar162 = (bool)arg0;
-            var delegate164 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate164.Invoke(default(object), arg0);
-            delegate164.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -440,10 +440,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar169 = arg0 == arg1;
-            var delegate171 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate171.Invoke(default(object), arg0, arg1);
-            delegate171.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -451,10 +451,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar173 = arg0 != arg1;
-            var delegate175 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate175.Invoke(default(object), arg0, arg1);
-            delegate175.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -464,10 +464,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar177 = (bool)arg0;
-            var delegate179 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate179.Invoke(default(object), arg0);
-            delegate179.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -475,10 +475,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar184 = arg0 == arg1;
-            var delegate186 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate186.Invoke(default(object), arg0, arg1);
-            delegate186.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -486,10 +486,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar188 = arg0 != arg1;
-            var delegate190 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate190.Invoke(default(object), arg0, arg1);
-            delegate190.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -500,10 +500,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_StyleSheet_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar192 = (bool)arg0;
-            var delegate194 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate194.Invoke(default(object), arg0);
-            delegate194.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -511,10 +511,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar199 = arg0 == arg1;
-            var delegate201 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate201.Invoke(default(object), arg0, arg1);
-            delegate201.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -522,10 +522,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar203 = arg0 != arg1;
-            var delegate205 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate205.Invoke(default(object), arg0, arg1);
-            delegate205.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -535,10 +535,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SubMesh_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar207 = (bool)arg0;
-            var delegate209 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate209.Invoke(default(object), arg0);
-            delegate209.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -546,10 +546,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar214 = arg0 == arg1;
-            var delegate216 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate216.Invoke(default(object), arg0, arg1);
-            delegate216.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -557,10 +557,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar218 = arg0 != arg1;
-            var delegate220 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate220.Invoke(default(object), arg0, arg1);
-            delegate220.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -571,10 +571,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar222 = (bool)arg0;
-            var delegate224 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate224.Invoke(default(object), arg0);
-            delegate224.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -582,10 +582,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar229 = arg0 == arg1;
-            var delegate231 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate231.Invoke(default(object), arg0, arg1);
-            delegate231.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -593,10 +593,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar233 = arg0 != arg1;
-            var delegate235 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate235.Invoke(default(object), arg0, arg1);
-            delegate235.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -607,10 +607,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Text_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar237 = (bool)arg0;
-            var delegate239 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate239.Invoke(default(object), arg0);
-            delegate239.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -618,10 +618,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar244 = arg0 == arg1;
-            var delegate246 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate246.Invoke(default(object), arg0, arg1);
-            delegate246.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -629,10 +629,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar248 = arg0 != arg1;
-            var delegate250 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate250.Invoke(default(object), arg0, arg1);
-            delegate250.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -643,10 +643,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_StateGraphAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar252 = (bool)arg0;
-            var delegate254 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate254.Invoke(default(object), arg0);
-            delegate254.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -654,10 +654,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar259 = arg0 == arg1;
-            var delegate261 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate261.Invoke(default(object), arg0, arg1);
-            delegate261.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -665,10 +665,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar263 = arg0 != arg1;
-            var delegate265 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate265.Invoke(default(object), arg0, arg1);
-            delegate265.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -679,10 +679,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_StateMachine_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var testVar267 = (bool)arg0;
-            var delegate269 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delegate269.Invoke(default(object), arg0);
-            delegate269.Invoke(default(object));
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -690,10 +690,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar274 = arg0 == arg1;
-            var delegate276 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate276.Invoke(default(object), arg0, arg1);
-            delegate276.Invoke(default(object));
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -701,10 +701,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var testVar278 = arg0 != arg1;
-            var delegate280 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delegate280.Invoke(default(object), arg0, arg1);
-            delegate280.Invoke(default(object));
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object));
         }
 
     }
