@@ -50,7 +50,7 @@ public class DrawScript : MonoBehaviour
                 (
                     minScaleMultiplier,
                     scaleMultiplier,
-                    Vector3.Distance(handPoint.position, prevPos)
+                    distance
                 ) * defaultBrushSize,
                 .5f
         );

@@ -39,14 +39,14 @@ public partial class GroundCheck : MonoBehaviour
     private void LateUpdate()
     {
         // Cast length is twice the threshold, so the default 0.15 casts 0.30.
-        var wasGrounded = Physics.Raycast(RaycastOrigin, Vector3.down, distanceThreshold * 2);
+        var isGroundedNow = Physics.Raycast(RaycastOrigin, Vector3.down, distanceThreshold * 2);
 
-        if (wasGrounded && !isGrounded)
+        if (isGroundedNow && !isGrounded)
         {
             Grounded?.Invoke();
         }
 
-        isGrounded = wasGrounded;
+        isGrounded = isGroundedNow;
     }
 
     private void OnDrawGizmosSelected()
