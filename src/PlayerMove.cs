@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// This class has no members, but it is still a component type, so the stubs below preserve its
+/// This class has no members, but it is still a component type, so the AOT stubs preserve its
 /// operators.
 /// </summary>
 public class PlayerMove : MonoBehaviour
